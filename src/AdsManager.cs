@@ -48,8 +48,10 @@ if(BannerPanel.GetComponentInChildren<OfflineAdsBanner>()!=null){BannerPanel.Get
  return UITemplate.AdsController.Instance.IsRewardReady(); }
  public static void ShowRewardAd(System.Action<AdsResult> callback){if(UITemplate.AdsController.Instance==null){return;}
  UITemplate.AdsController.Instance.ShowRewardAd(callback); } public static void ShowFullscreenAd(System.Action<AdsResult> callback) {
+ if(UITemplate.AdsController.Instance==null){return;} UITemplate.AdsController.Instance.ShowFullscreenAd(callback);
  }
  public static void ShowFullscreenAd(){
+ ShowFullscreenAd(result => {});
 }
  public static void DropFullscreenCountdown(){if(UITemplate.AdsController.Instance==null){return;}
  UITemplate.AdsController.Instance.DropFullscreenCountdown();}

@@ -1,0 +1,2 @@
+namespace UITemplate{using UnityEngine;
+public enum AdsResult { Finished, Failed } }
