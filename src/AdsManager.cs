@@ -14,7 +14,7 @@ public class AdsManager : MonoBehaviour { public static bool BannerEnabled = tru
  }
  public void ToggleBanner(bool showBanner){
  // The banner stays off whenever ads are disabled, whatever the caller asks.
- BannerEnabled = !AdsProfiler.AdsEnabled ? false : showBanner;
+ BannerEnabled = AdsProfiler.AdsEnabled && showBanner;
  if(BannerEnabled){UpdateBannerSize();}else{SetBannerSize(0);}
  UpdateBanner();
  }
